@@ -1,7 +1,4 @@
-using DorreTro.CommonControls.UI.TreeConfiguration.Classes;
-using DorreTro.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using DorreTro.Revit.FramingExtensions4D.Forms.Providers;
-using DorreTro.Wpf.Extensions.ObservableCollections;
 using System.ComponentModel;
 
 namespace DorreTro.Revit.FramingExtensions4D.Forms

@@ -1,5 +1,4 @@
 using System.Windows;
-using DorreTro.Utilities.Static;
 namespace DorreTro.Revit.FramingExtensions4D.Forms.Providers
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using DorreTro.Common.UI.Extensions;
 using DorreTro.Common.UI.ViewInitialization;
 using DorreTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Base;
 using DorreTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows;
+using System.Windows.Interop;
+
+namespace DorreTro.Wpf.Styles.Controls
+{
+    public static class WindowExtensions
+    {
+        private const int GWL_STYLE = -16;
+        private const int WS_MAXIMIZEBOX = 0x10000;
+        private const int WS_MINIMIZEBOX = 0x20000;
+
+        [DllImport("user32.dll")]
+        private static extern int GetWindowLong(IntPtr hwnd, int index);
+
+        [DllImport("user32.dll")]
+        private static extern int SetWindowLong(IntPtr hwnd, int index, int newLong);
+
+        /// <summary>
+        /// Clears the minimize and maximize boxes from the window's style; the native window must
+        /// exist, so call it from SourceInitialized on.
+        /// </summary>
+        public static void HideMinimizeAndMaximizeButtons(this Window window)
+        {
+            var hwnd = new WindowInteropHelper(window).Handle;
+            SetWindowLong(hwnd, GWL_STYLE, GetWindowLong(hwnd, GWL_STYLE) & ~WS_MINIMIZEBOX & ~WS_MAXIMIZEBOX);
+        }
+    }
+}
