@@ -30,6 +30,21 @@ namespace DorreTro.Tests
         }
 
         [Fact]
+        public void LaunchProtectedToolFunctionShowsTheLicenceWarningWhenTheStartIsRefusedAndIsFalse()
+        {
+            var launched = true;
+
+            var shown = Dialogs.CloseWhile(() => launched = Licenses.LaunchProtectedToolFunction(() =>
+            {
+                Licenses.CheckForWallLicense();
+                return true;
+            }));
+
+            Assert.False(launched);
+            Assert.Equal(new[] { CommandTests.LicenceWarning }, shown);
+        }
+
+        [Fact]
         public void LaunchProtectedToolFunctionIsTrueWhenTheStartRuns()
         {
             var ran = false;
