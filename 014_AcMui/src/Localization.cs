@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Runtime.CompilerServices;
@@ -20,20 +22,7 @@ namespace Ac.Mui
         /// </summary>
         public static string GetString(Assembly assembly, string mlCode, string defaultValue)
         {
-            foreach (var resourceName in assembly.GetManifestResourceNames())
-            {
-                if (!resourceName.EndsWith(TableExtension))
-                {
-                    continue;
-                }
-                var baseName = resourceName.Substring(0, resourceName.Length - TableExtension.Length);
-                var translation = new ResourceManager(baseName, assembly).GetString(mlCode, CultureInfo.CurrentUICulture);
-                if (translation != null)
-                {
-                    return translation;
-                }
-            }
-            return defaultValue;
+            return Translate(Tables(assembly), mlCode, defaultValue);
         }
 
         /// <summary>
@@ -52,16 +41,37 @@ namespace Ac.Mui
         /// </summary>
         public static void SetControlsText(Control container)
         {
-            SetControlsText(container, container.GetType().Assembly);
+            SetControlsText(container, Tables(container.GetType().Assembly));
         }
 
-        private static void SetControlsText(Control control, Assembly assembly)
+        private static void SetControlsText(Control control, List<ResourceManager> tables)
         {
-            control.Text = GetString(assembly, control.Text, control.Text);
+            control.Text = Translate(tables, control.Text, control.Text);
             foreach (Control child in control.Controls)
             {
-                SetControlsText(child, assembly);
+                SetControlsText(child, tables);
             }
+        }
+
+        private static List<ResourceManager> Tables(Assembly assembly)
+        {
+            return assembly.GetManifestResourceNames()
+                .Where(resourceName => resourceName.EndsWith(TableExtension))
+                .Select(resourceName => new ResourceManager(resourceName.Substring(0, resourceName.Length - TableExtension.Length), assembly))
+                .ToList();
+        }
+
+        private static string Translate(List<ResourceManager> tables, string mlCode, string defaultValue)
+        {
+            foreach (var table in tables)
+            {
+                var translation = table.GetString(mlCode, CultureInfo.CurrentUICulture);
+                if (translation != null)
+                {
+                    return translation;
+                }
+            }
+            return defaultValue;
         }
     }
 }
