@@ -54,7 +54,6 @@ namespace DorreTro.Revit.FramingExtensions4D.Forms
             // Visibility changes go to the handler on VisibilityMainElement itself, not to this
             // view model, so they do not refresh the tab images here.
             _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
-            _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
 
             _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
             // Only items present now are subscribed; items added to Priority later do not trigger

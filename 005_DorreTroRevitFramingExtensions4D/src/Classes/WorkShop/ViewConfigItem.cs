@@ -8,8 +8,9 @@ namespace DorreTro.Revit.FramingExtensions4D.Classes.WorkShop
     public class ViewConfigItem
     {
         /// <summary>
-        /// Returns false only when the view ends up not named prefix + name; true otherwise,
-        /// including when view is null, the combined name is blank, or an exception escapes.
+        /// Returns false when the view ends up not named prefix + name (or, in retry mode, the
+        /// numbered variant that was set) or setting the name throws; true otherwise, including
+        /// when view is null or the combined name is blank.
         /// </summary>
         public bool SetViewName(Autodesk.Revit.DB.View view, string name, string viewNamePrefix = "",
             bool tryToSetOtherNameIfFailedToSetPassedOne = false, bool addErrorsToLog = true)
@@ -18,13 +19,13 @@ namespace DorreTro.Revit.FramingExtensions4D.Classes.WorkShop
             {
                 if (view != null && !string.IsNullOrWhiteSpace(viewNamePrefix + name))
                 {
+                    string asmTryName = name;
                     if (tryToSetOtherNameIfFailedToSetPassedOne)
                     {
-                        string asmTryName = name;
                         string str = asmTryName;
                         // Strips trailing digits so retries read as "base 1", "base 2"; a name
-                        // made only of digits empties str and makes this throw.
-                        while (char.IsDigit(str[str.Length - 1]))
+                        // made only of digits leaves str empty, and the retries are then "1", "2".
+                        while (str.Length > 0 && char.IsDigit(str[str.Length - 1]))
                             str = str.Substring(0, str.Length - 1);
                         for (int i = 1; i <= 50; i++)
                         {
@@ -32,7 +33,7 @@ namespace DorreTro.Revit.FramingExtensions4D.Classes.WorkShop
                             {
                                 view.SetViewName(viewNamePrefix + asmTryName);
                                 if (view.GetViewName() == viewNamePrefix + asmTryName) break;
-                                if (str[str.Length - 1] != ' ') str += " ";
+                                if (str.Length > 0 && str[str.Length - 1] != ' ') str += " ";
                                 asmTryName = str + i;
                             }
                             catch
@@ -46,9 +47,9 @@ namespace DorreTro.Revit.FramingExtensions4D.Classes.WorkShop
                     else
                         view.SetViewName(viewNamePrefix + name);
 
-                    // Compared with the wanted name, so a numbered variant that succeeded still
-                    // counts as failure.
-                    if (view.GetViewName() != viewNamePrefix + name)
+                    // Compared with the name last tried, so a numbered variant that succeeded
+                    // counts as success.
+                    if (view.GetViewName() != viewNamePrefix + asmTryName)
                     {
                         if (addErrorsToLog)
                             AssemblyErrorLoger.Log(ReportItemType.Error, view, string.Format(
@@ -58,7 +59,14 @@ namespace DorreTro.Revit.FramingExtensions4D.Classes.WorkShop
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                if (addErrorsToLog)
+                    AssemblyErrorLoger.Log(ReportItemType.Error, view, string.Format(
+                        SmartAssembliesML.GetString(SmartAssemblies.warnSettingAssemblyViewNameFailed),
+                        viewNamePrefix + name));
+                return false;
+            }
             return true;
         }
     }
