@@ -240,16 +240,15 @@ namespace DorreTro.Utilities.AppDomainUtils
             string Path3 = Folder;
             if (!Directory.Exists(Path3))
             {
-                // The folders are built from FileName's segments, not from Folder. When Folder is
-                // missing, each part of FileName, including its last part, is created as a
-                // directory.
+                // When Folder is missing, it is created, then each folder part of FileName below
+                // it; the last part, the file's own name, is not.
                 string[] FolderList = FileName.Split(new[] {'\\'});
                 string Directory1 = Folder;
                 foreach (string s in FolderList)
                 {
-                    Directory1 = Directory1 + "\\" + s;
                     if (!Directory.Exists(Directory1))
                         Directory.CreateDirectory(Directory1);
+                    Directory1 = Directory1 + "\\" + s;
                 }
             }
 
@@ -603,7 +602,7 @@ namespace DorreTro.Utilities.AppDomainUtils
 
                 return null;
             }
-            catch (Exception)
+            catch (Exception) when (catchExceptions)
             {
                 return null;
             }
@@ -624,17 +623,17 @@ namespace DorreTro.Utilities.AppDomainUtils
         }
 
         /// <summary>
-        /// Copying and then deleting rather than moving. The target is cleared first, because
-        /// File.Copy without overwrite throws if the target exists. Any failure is ignored, and the
-        /// old file may then remain.
+        /// Copying and then deleting rather than moving. The copy overwrites the target, so the
+        /// old file is deleted only once it stands under the new name. Any failure is ignored, and
+        /// the old file then remains.
         /// </summary>
         public static void RenameFile(string pathOld, string pathNew)
         {
             try
             {
                 string fileNameOld = GetFileName(pathOld, false);
-                string fileNameNew = GetFileName(pathNew, true);
-                File.Copy(fileNameOld, fileNameNew);
+                string fileNameNew = GetFileName(pathNew, false);
+                File.Copy(fileNameOld, fileNameNew, true);
                 File.Delete(fileNameOld);
             }
             catch (Exception)
