@@ -701,10 +701,10 @@ namespace DorreTro.Utilities.AppDomainUtils
         /// </summary>
         public static string CopyFile2IsolatedStorage(string sourceFullFileName, string destinationFileName)
         {
-            string dest = GetFileName(destinationFileName, true);
+            string dest = GetFileName(destinationFileName, false);
             try
             {
-                File.Copy(sourceFullFileName, dest);
+                File.Copy(sourceFullFileName, dest, true);
                 return dest;
             }
             catch
