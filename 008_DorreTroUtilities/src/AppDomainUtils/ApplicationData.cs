@@ -624,10 +624,10 @@ namespace DorreTro.Utilities.AppDomainUtils
 
         /// <summary>
         /// Copying and then deleting rather than moving. The copy overwrites the target, so the
-        /// old file is deleted only once it stands under the new name. Any failure is ignored, and
-        /// the old file then remains.
+        /// old file is deleted only once it stands under the new name. On any failure it returns
+        /// false, and the old file then remains.
         /// </summary>
-        public static void RenameFile(string pathOld, string pathNew)
+        public static bool RenameFile(string pathOld, string pathNew)
         {
             try
             {
@@ -635,9 +635,11 @@ namespace DorreTro.Utilities.AppDomainUtils
                 string fileNameNew = GetFileName(pathNew, false);
                 File.Copy(fileNameOld, fileNameNew, true);
                 File.Delete(fileNameOld);
+                return true;
             }
             catch (Exception)
             {
+                return false;
             }
         }
 
