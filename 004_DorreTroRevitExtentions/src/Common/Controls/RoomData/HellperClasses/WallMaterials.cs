@@ -26,9 +26,7 @@ namespace DorreTro.Revit.Extentions.Common.Controls.RoomData.HellperClasses
                 {
 
                     
-                    IList<CompoundStructureLayer> oLayers = null;
-
-                    oLayers = oCompound.GetLayers();
+                    IList<CompoundStructureLayer> oLayers = oCompound.GetLayers();
 
                     if (oLayers != null)
                     {
@@ -77,9 +75,7 @@ namespace DorreTro.Revit.Extentions.Common.Controls.RoomData.HellperClasses
 
 
 
-                    IList<CompoundStructureLayer> oLayers = null;
-
-                    oLayers = oCompound.GetLayers();
+                    IList<CompoundStructureLayer> oLayers = oCompound.GetLayers();
 
                     if (oLayers != null)
                     {

@@ -47,16 +47,14 @@ namespace DorreTro.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
             // label and separator stays in place for partly filled items. CalculatedSortMarkId and
             // LastCalculatedSortMarkId are shown as "Calculated Index" and "Last Calculated
             // Index", so renaming those labels changes the display and logging text.
-            string sortMarkViewItem = $"CurrentMark : {CurrentMark}, " +
+            // Every call builds a fresh string from the current property values, so edits made
+            // after construction are reflected.
+            return $"CurrentMark : {CurrentMark}, " +
                 $"New Mark : {NewMark}, " +
                 $"Sort Mark Id : {SortMarkId}, " +
                 $"Last Sort Mark Id : {LastSortMarkId}, " +
                 $"Calculated Index : {CalculatedSortMarkId}, " +
                 $"Last Calculated Index : {LastCalculatedSortMarkId}";
-
-            // Every call builds a fresh string from the current property values, so edits made
-            // after construction are reflected.
-            return sortMarkViewItem;
         }
     }
 }
