@@ -20,8 +20,7 @@ namespace DorreTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             InitializeComponent();
             viewInitializer.InitializeView(this);
             this.DataContext = viewModel;
-            var thisViewModel = (ConfigurationSettingsMainViewModel)this.DataContext;
-            thisViewModel.Close += CloseView;
+            viewModel.Close += CloseView;
             this.Closing += ViewClosing;
         }
 

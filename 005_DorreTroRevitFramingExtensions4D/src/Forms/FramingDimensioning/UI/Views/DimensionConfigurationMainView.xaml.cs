@@ -23,8 +23,7 @@ namespace DorreTro.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             viewInitializer.InitializeView(this);
             this.DataContext = viewModel;
             this.Loaded += Load;
-            var thisViewModel = (DimensionConfigurationMainViewModel)this.DataContext;
-            thisViewModel.Close += CloseView;
+            viewModel.Close += CloseView;
             this.Closing += ViewClosing;
         }
 
