@@ -35,30 +35,30 @@ namespace DorreTro.Utilities.AppDomainUtils
         /// </summary>
         public static string GetApplicationDataAndToolFolder()
         {
-            string a = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string p = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
-            string s = DorreTro.Utilities.Properties.Resources.ApplicationData_SubProductE73;
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            string product = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
+            string subProduct = DorreTro.Utilities.Properties.Resources.ApplicationData_SubProductE73;
 
-            p = ConfigAppDomain.GetValue("ApplicationData_ProductE73", p);
-            s = ConfigAppDomain.GetValue("ApplicationData_SubProductE73", s);
-            s = ConfigAppDomain.GetValue("ApplicationData_SubProductE73_HACK", s);
-            string p1 = Path.Combine(p, s);
+            product = ConfigAppDomain.GetValue("ApplicationData_ProductE73", product);
+            subProduct = ConfigAppDomain.GetValue("ApplicationData_SubProductE73", subProduct);
+            subProduct = ConfigAppDomain.GetValue("ApplicationData_SubProductE73_HACK", subProduct);
+            string productFolder = Path.Combine(product, subProduct);
 
-            a = Path.Combine(a, p1);
+            folder = Path.Combine(folder, productFolder);
 
-            return a;
+            return folder;
         }
 
         public static string GetFolderInApplicationDataAndToolFolder(string folderName, bool createIfNotExist = true)
         {
-            string a = GetApplicationDataAndToolFolder();
-            a = Path.Combine(a, folderName);
+            string folder = GetApplicationDataAndToolFolder();
+            folder = Path.Combine(folder, folderName);
 
             if (createIfNotExist)
-                if (!InputOutputUtilities.DirectoryExists(a))
-                    InputOutputUtilities.CreateDirectory(a);
+                if (!InputOutputUtilities.DirectoryExists(folder))
+                    InputOutputUtilities.CreateDirectory(folder);
 
-            return a;
+            return folder;
         }
 
         /// <summary>
@@ -67,21 +67,21 @@ namespace DorreTro.Utilities.AppDomainUtils
         /// </summary>
         public static string GetApplicationDataAndToolFolder(string toolName, bool createIfNotExist = false)
         {
-            string a = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string p = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            string product = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
 
-            p = ConfigAppDomain.GetValue("ApplicationData_ProductE73", p);
+            product = ConfigAppDomain.GetValue("ApplicationData_ProductE73", product);
 
-            toolName = Path.Combine(p, toolName);
+            toolName = Path.Combine(product, toolName);
 
-            a = Path.Combine(a, toolName);
+            folder = Path.Combine(folder, toolName);
 
             if (createIfNotExist)
-                if (!InputOutputUtilities.DirectoryExists(a))
-                    InputOutputUtilities.CreateDirectory(a);
+                if (!InputOutputUtilities.DirectoryExists(folder))
+                    InputOutputUtilities.CreateDirectory(folder);
 
 
-            return a;
+            return folder;
         }
 
         /// <summary>
@@ -97,13 +97,13 @@ namespace DorreTro.Utilities.AppDomainUtils
 
         public static string GetApplicationData()
         {
-            string a = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string p = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            string product = DorreTro.Utilities.Properties.Resources.ApplicationData_ProductE73;
 
-            p = ConfigAppDomain.GetValue("ApplicationData_ProductE73", p);
-            a = Path.Combine(a, p);
+            product = ConfigAppDomain.GetValue("ApplicationData_ProductE73", product);
+            folder = Path.Combine(folder, product);
 
-            return a;
+            return folder;
         }
 
         /// <summary>
@@ -458,9 +458,7 @@ namespace DorreTro.Utilities.AppDomainUtils
             string FolderName = Path.Combine(productFolder, subProductFolder);
             string AppDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string write2File = Path.Combine(AppDataFolder, FolderName);
-            string fileName = GetFullPath(write2File, sFileName, FileExistsAction.None);
-
-            return fileName;
+            return GetFullPath(write2File, sFileName, FileExistsAction.None);
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace DorreTro.Utilities.ColorUtilities
 
         public static implicit operator Color(ColorRGB rgb)
         {
-            Color c = Color.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
-            return c;
+            return Color.FromArgb(rgb.A, rgb.R, rgb.G, rgb.B);
         }
 
         public static explicit operator ColorRGB(Color c)
@@ -149,7 +148,7 @@ namespace DorreTro.Utilities.ColorUtilities
             c.G = System.Convert.ToByte(g * 255.0f);
             c.B = System.Convert.ToByte(b * 255.0f);
             c.A = System.Convert.ToByte(A * 255.0f);
-            return (c);
+            return c;
         }
     }
 }
