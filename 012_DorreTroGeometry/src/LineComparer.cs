@@ -18,8 +18,7 @@ namespace DorreTro.Geometry
             try
             {
                 // End point 0's text comes before end point 1's.
-                var hashCode = (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
-                return hashCode;
+                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
             }
             catch { }
             // Reached only when reading an end point throws.
